@@ -8,7 +8,7 @@ using UnityEngine.Advertisements;
 public class UnityAdsWrapper : MonoBehaviour {
 
     static ShowOptions options;
-    static UnityEvent OnAdFinishied = new UnityEvent();
+    static UnityEvent OnAdFinished = new UnityEvent();
 
     [RuntimeInitializeOnLoadMethod]
     static void Init() {
@@ -21,8 +21,8 @@ public class UnityAdsWrapper : MonoBehaviour {
     }
 
     public static void Show(UnityAction callback) {
-        OnAdFinishied.RemoveAllListeners();
-        OnAdFinishied.AddListener(callback);
+        OnAdFinished.RemoveAllListeners();
+        OnAdFinished.AddListener(callback);
 
         Advertisement.Show("rewardedVideo", options);
     }
@@ -30,7 +30,7 @@ public class UnityAdsWrapper : MonoBehaviour {
     static void Callback(ShowResult result) {
         // Skipped and failed results never invoke the listener, so nothing is rewarded.
         if (result == ShowResult.Finished) {
-            OnAdFinishied.Invoke();
+            OnAdFinished.Invoke();
         }
     }
 }
